@@ -1,0 +1,6 @@
+using System.Windows;
+namespace WpfApplication8{
+    public partial class App : Application
+    {
+    }
+}
