@@ -12,7 +12,7 @@ namespace WpfApplication8{
             private bool isItemSet = false;
             public object Item
             {
-                get { return (object)GetValue(ItemProperty); }
+                get { return GetValue(ItemProperty); }
                 set { SetValue(ItemProperty, value); }
             }
             public bool IsHidden { get { return (bool)GetValue(IsHiddenProperty); } set { SetValue(IsHiddenProperty, value); } }
